@@ -339,6 +339,13 @@ namespace SharpGallery
         }        
 	 }
 
+	 /// <summary>
+	 /// Colour as #RRGGBB, for the CSS colours and the table's bordercolor
+	 /// </summary>
+	 private string ToHEX(System.Drawing.Color color) {
+        return "#" + color.R.ToString("X2") + color.G.ToString("X2") + color.B.ToString("X2");
+     }
+
 	 /// 	<summary>
 	 /// 	Check if any validation fails
 	 /// </summary>
