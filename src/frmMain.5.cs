@@ -17,6 +17,7 @@ namespace SharpGallery
 
 		private void menuItem3_Click(object sender, System.EventArgs e)
 		{
+			Close();
 		}
 
 		private void mnuEnglish_Click(object sender, System.EventArgs e)
@@ -29,18 +30,22 @@ namespace SharpGallery
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
 		{
+			MessageBox.Show(Text, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
 		private void btnClose_Click(object sender, System.EventArgs e)
 		{
+			Close();
 		}
 
 		private void btnNext_Click(object sender, System.EventArgs e)
 		{
+			tabNav.SelectedIndex = tabNav.SelectedIndex + 1;
 		}
 
 		private void btnBack_Click(object sender, System.EventArgs e)
 		{
+			tabNav.SelectedIndex = tabNav.SelectedIndex - 1;
 		}
 
 		private void btnMoveUp_Click(object sender, System.EventArgs e)
@@ -209,6 +214,8 @@ namespace SharpGallery
 
 		private void tabNav_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			btnBack.Enabled = tabNav.SelectedIndex > 0;
+			btnNext.Enabled = tabNav.SelectedIndex < tabNav.TabCount - 1;
 		}
 
 		private void btnGen_Click(object sender, System.EventArgs e)

@@ -1,0 +1,48 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace SharpGallery.Tests
+{
+	public class WizardTest : FormTest
+	{
+		[Fact]
+		public void NextAndBackWalkTheTabs()
+		{
+			TabControl tabs = Get<TabControl>("tabNav");
+			Button next = Get<Button>("btnNext"), back = Get<Button>("btnBack");
+			Assert.False(back.Enabled);
+			for (int i = 1; i < 7; i++)
+			{
+				next.PerformClick();
+				Assert.Equal(i, tabs.SelectedIndex);
+				Assert.True(back.Enabled);
+				Assert.Equal(i < 6, next.Enabled);
+			}
+			for (int i = 5; i >= 0; i--)
+			{
+				back.PerformClick();
+				Assert.Equal(i, tabs.SelectedIndex);
+				Assert.True(next.Enabled);
+				Assert.Equal(i > 0, back.Enabled);
+			}
+		}
+
+		[Fact]
+		public void ClickingTheLastTabDisablesNext()
+		{
+			Get<TabControl>("tabNav").SelectedIndex = 6;
+			Assert.False(Get<Button>("btnNext").Enabled);
+			Assert.True(Get<Button>("btnBack").Enabled);
+		}
+
+		[Fact]
+		public void ExitClosesAndAboutNamesTheProgram()
+		{
+			System.Collections.Generic.List<string> captions = AnswerMessage();
+			Get<MenuItem>("menuItem2").PerformClick();
+			Assert.Equal(new[] { "About" }, captions);
+			Get<MenuItem>("mnuExit").PerformClick();
+			Assert.True(form.IsDisposed);
+		}
+	}
+}
