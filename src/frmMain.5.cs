@@ -50,38 +50,77 @@ namespace SharpGallery
 
 		private void btnMoveUp_Click(object sender, System.EventArgs e)
 		{
+			moveImage(-1);
 		}
 
 		private void txtTitle_Leave(object sender, System.EventArgs e)
 		{
+			if (lastSel != -1) vTitles[lastSel] = txtTitle.Text;
 		}
 
 		private void btnClear_Click(object sender, System.EventArgs e)
 		{
+			fileNameList.Clear();
+			vTitles.Clear();
+			prevImageList.Clear();
+			listFiles.Items.Clear();
+			clearSelection();
 		}
 
 		private void btnAdd_Click(object sender, System.EventArgs e)
 		{
+			if (fdAbrir.ShowDialog() != DialogResult.OK) return;
+			pbarLoad.Maximum = fdAbrir.FileNames.Length;
+			pbarLoad.Value = 0;
+			pbarLoad.Visible = true;
+			foreach (string fileName in fdAbrir.FileNames)
+			{
+				addImage(fileName);
+				pbarLoad.Value = pbarLoad.Value + 1;
+				Application.DoEvents();
+			}
+			pbarLoad.Visible = false;
 		}
 
 		private void btnRemove_Click(object sender, System.EventArgs e)
 		{
+			int[] selected = new int[listFiles.SelectedIndices.Count];
+			listFiles.SelectedIndices.CopyTo(selected, 0);
+			System.Array.Sort(selected);
+			// From the last one back, so the indices still to remove stay valid
+			for (int i = selected.Length - 1; i >= 0; i--)
+			{
+				fileNameList.RemoveAt(selected[i]);
+				vTitles.RemoveAt(selected[i]);
+				prevImageList.RemoveAt(selected[i]);
+				listFiles.Items.RemoveAt(selected[i]);
+			}
+			clearSelection();
 		}
 
 		private void listFiles_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
+			if (e.KeyCode == Keys.Delete) btnRemove_Click(sender, e);
 		}
 
 		private void listFiles_Click(object sender, System.EventArgs e)
 		{
+			if (listFiles.SelectedIndices.Count == 0) return;
+			lastSel = listFiles.SelectedIndices[0];
+			pboxPrev.Image = (Image) prevImageList[lastSel];
+			txtTitle.Text = vTitles[lastSel].ToString();
 		}
 
 		private void listFiles_LostFocus(object sender, System.EventArgs e)
 		{
+			// A picture chosen with the keys raises no Click: it becomes the chosen one before the
+			// title box gets the focus.
+			listFiles_Click(sender, e);
 		}
 
 		private void btnMoveDown_Click(object sender, System.EventArgs e)
 		{
+			moveImage(1);
 		}
 
 		private void txtQuali_TextChanged(object sender, System.EventArgs e)
@@ -224,6 +263,62 @@ namespace SharpGallery
 
 		private void btnOpenDest_Click(object sender, System.EventArgs e)
 		{
+		}
+		/// <summary>
+		/// Appends a picture to fileNameList, vTitles, prevImageList and listFiles, index for index.
+		/// A file that is not a picture is reported and left out.
+		/// </summary>
+		private bool addImage(string fileName)
+		{
+			Bitmap bmpImage;
+			try
+			{
+				Image img = Image.FromFile(fileName);
+				bmpImage = new Bitmap(img);
+				img.Dispose();
+			}
+			catch(Exception Exc)
+			{
+				MessageBox.Show("The file is not a valid image: " + fileName + ln + Exc.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return false;
+			}
+			System.IO.FileInfo fileInfo = new System.IO.FileInfo(fileName);
+			listFiles.Items.Add(new ListViewItem(new string[] {fileInfo.Name, bmpImage.Width + " x " + bmpImage.Height,
+				System.Math.Ceiling(fileInfo.Length / 1024.0) + " KB"}));
+			fileNameList.Add(fileName);
+			vTitles.Add("");
+			addImageList(ref bmpImage);
+			bmpImage.Dispose();
+			return true;
+		}
+
+		/// <summary>
+		/// Moves the selected picture one place up (-1) or down (1) in all four lists.
+		/// </summary>
+		private void moveImage(int step)
+		{
+			if (listFiles.SelectedIndices.Count == 0) return;
+			int from = listFiles.SelectedIndices[0];
+			int to = from + step;
+			if (to < 0 || to >= listFiles.Items.Count) return;
+			foreach (System.Collections.ArrayList list in new System.Collections.ArrayList[] {fileNameList, vTitles, prevImageList})
+			{
+				object temp = list[from];
+				list[from] = list[to];
+				list[to] = temp;
+			}
+			ListViewItem item = listFiles.Items[from];
+			listFiles.Items.RemoveAt(from);
+			listFiles.Items.Insert(to, item);
+			item.Selected = true;
+			lastSel = to;
+		}
+
+		private void clearSelection()
+		{
+			lastSel = -1;
+			pboxPrev.Image = null;
+			txtTitle.Text = "";
 		}
 		#endregion
 	}

@@ -18,6 +18,9 @@ namespace SharpGallery.Tests
 	{
 		internal readonly frmMain form;
 		protected readonly string dir;
+		private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+		private readonly Timer timer = new Timer();
+		private Form busy;
 
 		protected FormTest()
 		{
@@ -25,10 +28,14 @@ namespace SharpGallery.Tests
 			form.Show();
 			dir = Path.Combine(Path.GetTempPath(), "sgtest_" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
+			timer.Interval = 100;
+			timer.Tick += AnswerTick;
+			timer.Start();
 		}
 
 		public void Dispose()
 		{
+			timer.Dispose();
 			form.Dispose();
 			Directory.Delete(dir, true);
 		}
@@ -48,29 +55,39 @@ namespace SharpGallery.Tests
 			Get<Button>(button).PerformClick();
 		}
 
-		/// <summary>Runs act on the next dialog that opens over the form.</summary>
-		protected static void WhenDialog(Action<Form> act)
+		/// <summary>Raises an event of a control the way the user's action does, e.g. "OnClick", "OnLostFocus".</summary>
+		protected static void Raise(Control control, string onEvent)
 		{
-			Timer timer = new Timer();
-			timer.Interval = 100;
-			timer.Tick += delegate
-			{
-				foreach (Form open in new List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
-					if (open.Visible && open.Modal)
-					{
-						timer.Stop();
-						timer.Dispose();
-						act(open);
-						return;
-					}
-			};
-			timer.Start();
+			typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
-		/// <summary>Answers the next dialog with its button of that text, after typing into a file dialog's name box.</summary>
-		protected static void Answer(string button, string fileName = null)
+		/// <summary>
+		/// Queues an answer for the next modal dialog that opens; each dialog gets the next answer
+		/// in turn once the one before it has closed.
+		/// </summary>
+		protected void Answer(Action<Form> act)
 		{
-			WhenDialog(dialog =>
+			answers.Enqueue(act);
+		}
+
+		private void AnswerTick(object sender, EventArgs e)
+		{
+			if (busy != null && busy.Visible) return;
+			busy = null;
+			if (answers.Count == 0) return;
+			foreach (Form open in new List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
+				if (open.Visible && open.Modal)
+				{
+					busy = open;
+					answers.Dequeue()(open);
+					return;
+				}
+		}
+
+		/// <summary>An answer that types a file name into a file dialog, if given, and presses the button of that text.</summary>
+		protected static Action<Form> Press(string button, string fileName = null)
+		{
+			return dialog =>
 			{
 				foreach (Control c in All(dialog))
 					if (fileName != null && c is ComboBox && ((ComboBox) c).DropDownStyle != ComboBoxStyle.DropDownList)
@@ -82,20 +99,18 @@ namespace SharpGallery.Tests
 						return;
 					}
 				throw new InvalidOperationException("no button " + button + " on " + dialog.Text);
-			});
+			};
 		}
 
-		/// <summary>Answers the next message box with its button; the list gets its caption.</summary>
-		protected static List<string> AnswerMessage()
+		/// <summary>An answer that notes a message box's caption and closes it.</summary>
+		protected static Action<Form> Note(List<string> captions)
 		{
-			List<string> captions = new List<string>();
-			WhenDialog(dialog =>
+			return dialog =>
 			{
 				captions.Add(dialog.Text);
 				foreach (Control c in All(dialog))
 					if (c is Button) { ((Button) c).PerformClick(); return; }
-			});
-			return captions;
+			};
 		}
 
 		protected static List<Control> All(Control parent)
@@ -124,8 +139,14 @@ namespace SharpGallery.Tests
 		/// <summary>Adds pictures through "+ ADD FILES" and its file dialog.</summary>
 		protected void AddFiles(params string[] paths)
 		{
-			Answer("Open", "\"" + string.Join("\" \"", paths) + "\"");
+			Answer(Open(paths));
 			Click("btnAdd");
+		}
+
+		/// <summary>An answer that chooses these files in an open dialog.</summary>
+		protected static Action<Form> Open(params string[] paths)
+		{
+			return Press("Open", "\"" + string.Join("\" \"", paths) + "\"");
 		}
 	}
 }

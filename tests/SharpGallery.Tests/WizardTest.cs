@@ -38,7 +38,8 @@ namespace SharpGallery.Tests
 		[Fact]
 		public void ExitClosesAndAboutNamesTheProgram()
 		{
-			System.Collections.Generic.List<string> captions = AnswerMessage();
+			System.Collections.Generic.List<string> captions = new System.Collections.Generic.List<string>();
+			Answer(Note(captions));
 			Get<MenuItem>("menuItem2").PerformClick();
 			Assert.Equal(new[] { "About" }, captions);
 			Get<MenuItem>("mnuExit").PerformClick();
