@@ -1787,6 +1787,7 @@ namespace SharpGallery
 			this.btnNav.Size = new System.Drawing.Size(78, 23);
 			this.btnNav.TabIndex = 2;
 			this.btnNav.Text = "Advanced...";
+			this.btnNav.Click += new System.EventHandler(this.btnAdvanced_Click);
 			// 
 			// groupBox7
 			// 

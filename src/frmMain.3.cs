@@ -264,8 +264,8 @@ namespace SharpGallery
 
 				// The extension is replaced by .jpg, so "photo.png" is saved as "photo.jpg". This
 				// matches the name the picture page links to.
-				imgFinal.Save(txtDest.Text + "\\" + 
-					fileInfo.Name.Remove(fileInfo.Name.Length - fileInfo.Extension.Length,fileInfo.Extension.Length) + ".jpg",
+				imgFinal.Save(System.IO.Path.Combine(txtDest.Text,
+					fileInfo.Name.Remove(fileInfo.Name.Length - fileInfo.Extension.Length,fileInfo.Extension.Length) + ".jpg"),
 					myImageCodecInfo, myEncoderParameters);
 
 				imgFinal.Dispose();
@@ -452,8 +452,8 @@ namespace SharpGallery
 				// Exactly four characters are removed from the name, which fits a dot plus a
 				// three-letter extension. For example, with prefix "tn_", "photo.jpg" becomes
 				// "tn_photo" plus the suffix and ".jpg".
-				imgFinal.Save(txtDest.Text + "\\" + txtPre.Text +
-					fileInfo.Name.Remove(fileInfo.Name.Length - 4,4) + txtSuf.Text + ".jpg",
+				imgFinal.Save(System.IO.Path.Combine(txtDest.Text, txtPre.Text +
+					fileInfo.Name.Remove(fileInfo.Name.Length - 4,4) + txtSuf.Text + ".jpg"),
 					myImageCodecInfo, myEncoderParameters);
 
 				// bmpOriginal belongs to the caller, which disposes it, so it is only disposed

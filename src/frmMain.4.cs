@@ -311,7 +311,8 @@ namespace SharpGallery
 	 /// 	Copy Images and Grafics to Destination Folder
 	 /// </summary>
 	 private void copyImages() {
-        System.IO.FileInfo fileInfo = new System.IO.FileInfo(Application.ExecutablePath);
+        // The navigation pictures come from the folder chosen with "Advanced...", or else from the program's folder
+        System.IO.FileInfo fileInfo = new System.IO.FileInfo(navImagesFolder == "" ? Application.ExecutablePath : System.IO.Path.Combine(navImagesFolder, "first.gif"));
         System.IO.File.Copy(fileInfo.DirectoryName + "\\prev.gif",txtDest.Text + "\\prev.gif",true);
         System.IO.File.Copy(fileInfo.DirectoryName + "\\last.gif",txtDest.Text + "\\last.gif",true);
         System.IO.File.Copy(fileInfo.DirectoryName + "\\index.gif",txtDest.Text + "\\index.gif",true);

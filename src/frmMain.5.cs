@@ -229,6 +229,8 @@ namespace SharpGallery
 
 		private void btnAdvanced_Click(object sender, System.EventArgs e)
 		{
+			// The folder that holds first.gif, prev.gif, index.gif, next.gif and last.gif
+			if (folderDest.ShowDialog() == DialogResult.OK) navImagesFolder = folderDest.SelectedPath;
 		}
 
 		private void chkWindow_CheckedChanged(object sender, System.EventArgs e)
@@ -259,10 +261,12 @@ namespace SharpGallery
 
 		private void btnGen_Click(object sender, System.EventArgs e)
 		{
+			if (checkValid()) genGallery();
 		}
 
 		private void btnOpenDest_Click(object sender, System.EventArgs e)
 		{
+			if (folderDest.ShowDialog() == DialogResult.OK) txtDest.Text = folderDest.SelectedPath;
 		}
 		/// <summary>
 		/// Appends a picture to fileNameList, vTitles, prevImageList and listFiles, index for index.

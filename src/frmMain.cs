@@ -25,6 +25,10 @@ namespace SharpGallery {
         /// </summary>
         private int lastSel = -1;
         /// <summary>
+        /// Folder of the five navigation pictures chosen with "Advanced..."; empty means the program's folder.
+        /// </summary>
+        private string navImagesFolder = "";
+        /// <summary>
         /// Line break used when joining the template strings, so the generated HTML takes the
         /// platform line ending, which is CRLF on Windows.
         /// </summary>

@@ -21,6 +21,8 @@ namespace SharpGallery.Tests
 		private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
 		private readonly Timer timer = new Timer();
 		private Form busy;
+		private int unanswered;
+		private readonly List<string> unexpected = new List<string>();
 
 		protected FormTest()
 		{
@@ -38,6 +40,7 @@ namespace SharpGallery.Tests
 			timer.Dispose();
 			form.Dispose();
 			Directory.Delete(dir, true);
+			Assert.Empty(unexpected);
 		}
 
 		protected T Get<T>(string field)
@@ -48,6 +51,12 @@ namespace SharpGallery.Tests
 		protected object Call(string method, params object[] args)
 		{
 			return typeof(frmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+		}
+
+		/// <summary>Brings a tab to the front, as clicking it does; only then can its buttons be clicked.</summary>
+		protected void Tab(string tab)
+		{
+			Get<TabControl>("tabNav").SelectedTab = Get<TabPage>(tab);
 		}
 
 		protected void Click(string button)
@@ -74,12 +83,20 @@ namespace SharpGallery.Tests
 		{
 			if (busy != null && busy.Visible) return;
 			busy = null;
-			if (answers.Count == 0) return;
 			foreach (Form open in new List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
 				if (open.Visible && open.Modal)
 				{
-					busy = open;
-					answers.Dequeue()(open);
+					if (answers.Count > 0)
+					{
+						busy = open;
+						answers.Dequeue()(open);
+					}
+					else if (++unanswered > 30)
+					{
+						// A dialog the test did not expect: closed, so the test fails instead of hanging
+						unexpected.Add(open.Text);
+						open.DialogResult = DialogResult.Cancel;
+					}
 					return;
 				}
 		}
@@ -134,6 +151,18 @@ namespace SharpGallery.Tests
 				bmp.Save(path, System.Drawing.Imaging.ImageFormat.Jpeg);
 			}
 			return path;
+		}
+
+		/// <summary>
+		/// Points "Advanced..." at the test's own folder, beside which the build put the navigation
+		/// pictures: under the test host the program's folder is the host's.
+		/// </summary>
+		protected void NavigationPictures()
+		{
+			Tab("tabIndexPages");
+			Get<FolderBrowserDialog>("folderDest").SelectedPath = AppDomain.CurrentDomain.BaseDirectory;
+			Answer(Press("OK"));
+			Click("btnAdvanced");
 		}
 
 		/// <summary>Adds pictures through "+ ADD FILES" and its file dialog.</summary>
