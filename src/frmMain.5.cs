@@ -125,34 +125,42 @@ namespace SharpGallery
 
 		private void txtQuali_TextChanged(object sender, System.EventArgs e)
 		{
+			syncQuality(txtQuali, trackQuali);
 		}
 
 		private void trackBar1_Scroll(object sender, System.EventArgs e)
 		{
+			txtQuali.Text = trackQuali.Value.ToString();
 		}
 
 		private void btnColor_Click(object sender, System.EventArgs e)
 		{
+			btnColor.BackColor = pickColor(btnColor.BackColor);
 		}
 
 		private void chkBorder_CheckedChanged(object sender, System.EventArgs e)
 		{
+			setEnabled(chkBorder.Checked, lbWidth, updBorder, lbColor, btnColor);
 		}
 
 		private void chkStretch_CheckedChanged(object sender, System.EventArgs e)
 		{
+			if (chkStretch.Checked) chkCrop.Checked = false;
 		}
 
 		private void chkCrop_CheckedChanged(object sender, System.EventArgs e)
 		{
+			if (chkCrop.Checked) chkStretch.Checked = false;
 		}
 
 		private void chkHeight_CheckedChanged(object sender, System.EventArgs e)
 		{
+			checkSize(chkHeight, chkWidth, updHeight);
 		}
 
 		private void chkWidth_CheckedChanged(object sender, System.EventArgs e)
 		{
+			checkSize(chkWidth, chkHeight, updWidth);
 		}
 
 		private void btnSColor_Click(object sender, System.EventArgs e)
@@ -316,6 +324,44 @@ namespace SharpGallery
 			listFiles.Items.Insert(to, item);
 			item.Selected = true;
 			lastSel = to;
+		}
+
+		/// <summary>
+		/// The shared colour dialog, starting from color: gives the colour chosen with OK, else color.
+		/// </summary>
+		private Color pickColor(Color color)
+		{
+			colorDiag.Color = color;
+			if (colorDiag.ShowDialog() == DialogResult.OK) return colorDiag.Color;
+			return color;
+		}
+
+		private void setEnabled(bool enabled, params Control[] controls)
+		{
+			foreach (Control control in controls) control.Enabled = enabled;
+		}
+
+		/// <summary>
+		/// Keeps a quality box and its slider on one value: a number from 0 to 100 moves the slider,
+		/// anything else puts the slider's value back into the box.
+		/// </summary>
+		private void syncQuality(TextBox txtQuality, TrackBar trackQuality)
+		{
+			int quality;
+			if (int.TryParse(txtQuality.Text, out quality) && quality >= trackQuality.Minimum && quality <= trackQuality.Maximum)
+				trackQuality.Value = quality;
+			else
+				txtQuality.Text = trackQuality.Value.ToString();
+		}
+
+		/// <summary>
+		/// A size's up-down is enabled only while its box is checked (and the box itself enabled);
+		/// the last checked box of the width / height pair stays checked.
+		/// </summary>
+		private void checkSize(CheckBox chkSize, CheckBox chkOther, NumericUpDown updSize)
+		{
+			if (!chkSize.Checked && !chkOther.Checked) chkSize.Checked = true;
+			updSize.Enabled = chkSize.Checked && chkSize.Enabled;
 		}
 
 		private void clearSelection()
