@@ -185,7 +185,7 @@ namespace SharpGallery
 					imgFinal = bmpOriginal;
 				else
 				{
-					if (chkWidth.Checked == true && chkHeight.Checked == true)
+					if (chkSWidth.Checked == true && chkSHeight.Checked == true)
 					{
 						if (bmpOriginal.Size.Width > bmpOriginal.Size.Height)
 						{	//Landscape
@@ -194,7 +194,7 @@ namespace SharpGallery
 							imageHeight = System.Convert.ToInt16(bmpOriginal.Size.Height / ratioWidth);
 							imageWidth = destWidth;
 
-							if ((int) updHeight.Value < imageHeight)
+							if ((int) updSHeight.Value < imageHeight)
 							{
 								imageHeight = destHeight;
 								imageWidth = System.Convert.ToInt16(bmpOriginal.Size.Width / ratioHeight);
@@ -205,16 +205,16 @@ namespace SharpGallery
 							imageHeight = destHeight;
 							imageWidth = System.Convert.ToInt16(bmpOriginal.Size.Width / ratioHeight);
 
-							if ((int) updWidth.Value < imageWidth)
+							if ((int) updSWidth.Value < imageWidth)
 							{
 								imageWidth = destWidth;
 								imageHeight = System.Convert.ToInt16(bmpOriginal.Size.Height / ratioWidth);
 							}
 						}
-					}else if(!chkHeight.Checked){
+					}else if(!chkSHeight.Checked){
 						imageHeight = System.Convert.ToInt16(bmpOriginal.Size.Height / ratioWidth);
 						imageWidth = destWidth;
-					}else if (!chkWidth.Checked){
+					}else if (!chkSWidth.Checked){
 						imageHeight = destHeight;
 						imageWidth = System.Convert.ToInt16(bmpOriginal.Size.Width / ratioHeight);
 					}
@@ -226,6 +226,16 @@ namespace SharpGallery
 					imgFinal = bmpOriginal.GetThumbnailImage((int) imageWidth,
 						(int) imageHeight, null, System.IntPtr.Zero);
 				
+				// The watermark chosen with "ADD..." goes in the lower right corner, under the border
+				if (waterMarkFile != "")
+				{
+					Image imgWater = Image.FromFile(waterMarkFile);
+					Graphics gWater = Graphics.FromImage(imgFinal);
+					gWater.DrawImage(imgWater, imgFinal.Width - imgWater.Width, imgFinal.Height - imgWater.Height, imgWater.Width, imgWater.Height);
+					gWater.Dispose();
+					imgWater.Dispose();
+				}
+
 				if (chkSBorder.Checked == true)
 				{
 					float lineWidth = System.Convert.ToInt16(updSBorder.Value);

@@ -165,34 +165,44 @@ namespace SharpGallery
 
 		private void btnSColor_Click(object sender, System.EventArgs e)
 		{
+			btnSColor.BackColor = pickColor(btnSColor.BackColor);
 		}
 
 		private void chkSBorder_CheckedChanged(object sender, System.EventArgs e)
 		{
+			setEnabled(chkSBorder.Checked, lbSWidth, updSBorder, lbSColor, btnSColor);
 		}
 
 		private void chkSHeight_CheckedChanged(object sender, System.EventArgs e)
 		{
+			checkSize(chkSHeight, chkSWidth, updSHeight);
 		}
 
 		private void chkSWidth_CheckedChanged(object sender, System.EventArgs e)
 		{
+			checkSize(chkSWidth, chkSHeight, updSWidth);
 		}
 
 		private void chkSize_CheckedChanged(object sender, System.EventArgs e)
 		{
+			setEnabled(chkResize.Checked, chkSWidth, chkSHeight, gpSQuali, gpSBorder);
+			updSWidth.Enabled = chkResize.Checked && chkSWidth.Checked;
+			updSHeight.Enabled = chkResize.Checked && chkSHeight.Checked;
 		}
 
 		private void txtSQuali_TextChanged(object sender, System.EventArgs e)
 		{
+			syncQuality(txtSQuali, trackSQuali);
 		}
 
 		private void trackSQuali_Scroll(object sender, System.EventArgs e)
 		{
+			txtSQuali.Text = trackSQuali.Value.ToString();
 		}
 
 		private void btnWater_Click(object sender, System.EventArgs e)
 		{
+			if (fdBack.ShowDialog() == DialogResult.OK) waterMarkFile = fdBack.FileName;
 		}
 
 		private void chkFlat_CheckedChanged(object sender, System.EventArgs e)

@@ -29,6 +29,10 @@ namespace SharpGallery {
         /// </summary>
         private string navImagesFolder = "";
         /// <summary>
+        /// Picture chosen with "ADD..." under Water mark; resizeBigImage draws it. Empty means none.
+        /// </summary>
+        private string waterMarkFile = "";
+        /// <summary>
         /// Line break used when joining the template strings, so the generated HTML takes the
         /// platform line ending, which is CRLF on Windows.
         /// </summary>
