@@ -170,6 +170,11 @@ namespace SharpGallery
 			this.label21 = new System.Windows.Forms.Label();
 			this.txtDest = new System.Windows.Forms.TextBox();
 			this.folderDest = new System.Windows.Forms.FolderBrowserDialog();
+			this.mnuTextColors = new System.Windows.Forms.ContextMenuStrip();
+			this.mnuTextColor = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuLinkColor = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuVisitedColor = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuActiveColor = new System.Windows.Forms.ToolStripMenuItem();
 			this.tabImages.SuspendLayout();
 			this.tabThumbnails.SuspendLayout();
 			this.gpQuali.SuspendLayout();
@@ -1932,6 +1937,39 @@ namespace SharpGallery
 			this.txtDest.Size = new System.Drawing.Size(156, 20);
 			this.txtDest.TabIndex = 0;
 			this.txtDest.Text = "";
+			// 
+			// mnuTextColors
+			// 
+			this.mnuTextColors.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+																						   this.mnuTextColor,
+																						   this.mnuLinkColor,
+																						   this.mnuVisitedColor,
+																						   this.mnuActiveColor});
+			this.mnuTextColors.Name = "mnuTextColors";
+			// 
+			// mnuTextColor
+			// 
+			this.mnuTextColor.Name = "mnuTextColor";
+			this.mnuTextColor.Text = "Text...";
+			this.mnuTextColor.Click += new System.EventHandler(this.mnuTextColor_Click);
+			// 
+			// mnuLinkColor
+			// 
+			this.mnuLinkColor.Name = "mnuLinkColor";
+			this.mnuLinkColor.Text = "Link...";
+			this.mnuLinkColor.Click += new System.EventHandler(this.mnuTextColor_Click);
+			// 
+			// mnuVisitedColor
+			// 
+			this.mnuVisitedColor.Name = "mnuVisitedColor";
+			this.mnuVisitedColor.Text = "Visited link...";
+			this.mnuVisitedColor.Click += new System.EventHandler(this.mnuTextColor_Click);
+			// 
+			// mnuActiveColor
+			// 
+			this.mnuActiveColor.Name = "mnuActiveColor";
+			this.mnuActiveColor.Text = "Active link...";
+			this.mnuActiveColor.Click += new System.EventHandler(this.mnuTextColor_Click);
 			// 
 			// frmMain
 			// 

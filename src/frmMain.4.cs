@@ -93,7 +93,7 @@ namespace SharpGallery
                                      "\tfont-family: Verdana;" + ln + 
                                      "\tcolor: " + ToHEX((System.Drawing.Color)IndexPageColors.GetValue(0)) + ";";
               if ( txtIndexBG.Text.Length > 0 ) {
-                strStyle +=          ln + "\tbackground-image: url('" + txtIndexBG.Text + "');";
+                strStyle +=          ln + "\tbackground-image: url('" + new System.IO.FileInfo(txtIndexBG.Text).Name + "');";
               }
               // ToArgb gives AARRGGBB; removing the first two hex digits drops the alpha and
               // leaves RRGGBB. If the alpha byte were below 0x10 the string would be shorter and

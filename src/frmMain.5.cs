@@ -207,42 +207,52 @@ namespace SharpGallery
 
 		private void chkFlat_CheckedChanged(object sender, System.EventArgs e)
 		{
+			btnColorT.Enabled = chkFlat.Checked;
 		}
 
 		private void btnColorT_Click(object sender, System.EventArgs e)
 		{
+			btnColorT.BackColor = pickColor(btnColorT.BackColor);
 		}
 
 		private void chkSingle_CheckedChanged(object sender, System.EventArgs e)
 		{
+			setEnabled(!chkSingle.Checked, updRow, label9);
 		}
 
 		private void chkTableColor_CheckedChanged(object sender, System.EventArgs e)
 		{
+			btnTableColor.Enabled = chkTableColor.Checked;
 		}
 
 		private void button4_Click(object sender, System.EventArgs e)
 		{
+			pickImage(txtTableBG);
 		}
 
 		private void btnColorBG_Click(object sender, System.EventArgs e)
 		{
+			btnTableColor.BackColor = pickColor(btnTableColor.BackColor);
 		}
 
 		private void btnIndexText_Click(object sender, System.EventArgs e)
 		{
+			showTextColors(btnIndexText, IndexPageColors);
 		}
 
 		private void btnSourceCode_Click(object sender, System.EventArgs e)
 		{
+			IndexPageCode = editCode(IndexPageCode);
 		}
 
 		private void btnImageI_Click(object sender, System.EventArgs e)
 		{
+			pickImage(txtIndexBG);
 		}
 
 		private void btnColorIndex_Click(object sender, System.EventArgs e)
 		{
+			btnColorIndex.BackColor = pickColor(btnColorIndex.BackColor);
 		}
 
 		private void btnAdvanced_Click(object sender, System.EventArgs e)
@@ -253,6 +263,7 @@ namespace SharpGallery
 
 		private void chkWindow_CheckedChanged(object sender, System.EventArgs e)
 		{
+			setEnabled(chkWindow.Checked, cboTarget, lbTarget);
 		}
 
 		private void btnImagePageCode_Click(object sender, System.EventArgs e)
@@ -286,6 +297,45 @@ namespace SharpGallery
 		{
 			if (folderDest.ShowDialog() == DialogResult.OK) txtDest.Text = folderDest.SelectedPath;
 		}
+		/// <summary>
+		/// Text, link, visited link or active link: the menu's items stand in the order of the
+		/// colour arrays' slots.
+		/// </summary>
+		private void mnuTextColor_Click(object sender, System.EventArgs e)
+		{
+			System.Drawing.Color[] colors = (System.Drawing.Color[]) mnuTextColors.Tag;
+			int slot = mnuTextColors.Items.IndexOf((ToolStripItem) sender);
+			colors[slot] = pickColor(colors[slot]);
+		}
+
+		/// <summary>
+		/// Shows the four text colours' menu under a "Text colors..." button, for one page's colours.
+		/// </summary>
+		private void showTextColors(Button btnText, System.Drawing.Color[] colors)
+		{
+			mnuTextColors.Tag = colors;
+			mnuTextColors.Show(btnText, new Point(0, btnText.Height));
+		}
+
+		/// <summary>
+		/// The shared picture dialog: the chosen file goes into txtImage.
+		/// </summary>
+		private void pickImage(TextBox txtImage)
+		{
+			if (fdBack.ShowDialog() == DialogResult.OK) txtImage.Text = fdBack.FileName;
+		}
+
+		/// <summary>
+		/// The HTML code editor on a page template: gives the edit on OK, else the template as it was.
+		/// </summary>
+		private string editCode(string code)
+		{
+			if (wCode == null) wCode = new frmCode();
+			wCode.txtCode.Text = code;
+			if (wCode.ShowDialog(this) == DialogResult.OK) return wCode.txtCode.Text;
+			return code;
+		}
+
 		/// <summary>
 		/// Appends a picture to fileNameList, vTitles, prevImageList and listFiles, index for index.
 		/// A file that is not a picture is reported and left out.

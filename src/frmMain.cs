@@ -210,6 +210,11 @@ namespace SharpGallery {
         private System.Windows.Forms.MenuItem mnuExit;
         private System.Windows.Forms.MenuItem mnuLang;
         private System.Windows.Forms.MenuItem mnuHelp;
+        private System.Windows.Forms.ContextMenuStrip mnuTextColors;
+        private System.Windows.Forms.ToolStripMenuItem mnuTextColor;
+        private System.Windows.Forms.ToolStripMenuItem mnuLinkColor;
+        private System.Windows.Forms.ToolStripMenuItem mnuVisitedColor;
+        private System.Windows.Forms.ToolStripMenuItem mnuActiveColor;
 
         /// <summary>
         /// Private, so instances can only be created from inside this class. InitializeComponent

@@ -24,6 +24,13 @@ namespace SharpGallery.Tests
 		private int unanswered;
 		private readonly List<string> unexpected = new List<string>();
 
+		static FormTest()
+		{
+			// Mono's file dialog opens in the folder it last showed, which a finished test has
+			// deleted; it then falls back to the desktop folder and stops on a message if that is missing
+			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+		}
+
 		protected FormTest()
 		{
 			form = (frmMain) Activator.CreateInstance(typeof(frmMain), true);
@@ -81,14 +88,22 @@ namespace SharpGallery.Tests
 
 		private void AnswerTick(object sender, EventArgs e)
 		{
-			if (busy != null && busy.Visible) return;
-			busy = null;
+			if (busy != null) return;
 			foreach (Form open in new List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
 				if (open.Visible && open.Modal)
 				{
 					if (answers.Count > 0)
 					{
+						// The dialogs' forms are used again, so the answer is done once this one hides
 						busy = open;
+						EventHandler hidden = null;
+						hidden = delegate
+						{
+							if (open.Visible) return;
+							open.VisibleChanged -= hidden;
+							busy = null;
+						};
+						open.VisibleChanged += hidden;
 						answers.Dequeue()(open);
 					}
 					else if (++unanswered > 30)
@@ -116,6 +131,26 @@ namespace SharpGallery.Tests
 						return;
 					}
 				throw new InvalidOperationException("no button " + button + " on " + dialog.Text);
+			};
+		}
+
+		/// <summary>An answer that chooses a colour in the shared colour dialog.</summary>
+		protected Action<Form> Pick(Color color)
+		{
+			return dialog =>
+			{
+				Get<ColorDialog>("colorDiag").Color = color;
+				Press("OK")(dialog);
+			};
+		}
+
+		/// <summary>An answer that edits the template in the HTML code dialog and presses OK or Cancel.</summary>
+		protected static Action<Form> Edit(string append, string button)
+		{
+			return dialog =>
+			{
+				((frmCode) dialog).txtCode.Text += append;
+				Press(button)(dialog);
 			};
 		}
 
@@ -168,6 +203,7 @@ namespace SharpGallery.Tests
 		/// <summary>Adds pictures through "+ ADD FILES" and its file dialog.</summary>
 		protected void AddFiles(params string[] paths)
 		{
+			Tab("tabImages");
 			Answer(Open(paths));
 			Click("btnAdd");
 		}

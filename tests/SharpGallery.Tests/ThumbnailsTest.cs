@@ -46,7 +46,7 @@ namespace SharpGallery.Tests
 			}
 
 			Get<CheckBox>("chkCrop").Checked = true;
-			Answer(dialog => { Get<ColorDialog>("colorDiag").Color = Color.Red; Press("OK")(dialog); });
+			Answer(Pick(Color.Red));
 			Click("btnColor");
 			Get<NumericUpDown>("updBorder").Value = 3;
 			Get<TextBox>("txtQuali").Text = "100";
