@@ -561,7 +561,7 @@ namespace SharpGallery
 			
 			//Final Output
 			newPageCode = newPageCode.Replace("<#SG_PageStyle#>", PageStyleString);
-			newPageCode = newPageCode.Replace("<#SG_PageTitle#>", txtIndexTitle.Text);
+			newPageCode = newPageCode.Replace("<#SG_PageTitle#>", txtImagePageTitle.Text);
 
 			//Add NavLinks if requested
 			if (chkTopIP.Checked == true)
@@ -582,9 +582,9 @@ namespace SharpGallery
 			//Save the page
 			try
 			{
-				// Each page is named after the picture's base name plus .htm, so the navigation
+				// Each page is named after the picture's base name plus the file extension, so the navigation
 				// links can work out neighbouring page names from the same list.
-				sw = System.IO.File.CreateText(txtDest.Text + "\\" + fileInfo.Name.Remove(fileInfo.Name.Length - fileInfo.Extension.Length,fileInfo.Extension.Length) + ".htm");
+				sw = System.IO.File.CreateText(txtDest.Text + "\\" + fileInfo.Name.Remove(fileInfo.Name.Length - fileInfo.Extension.Length,fileInfo.Extension.Length) + txtFileExt.Text);
 				sw.Write(newPageCode);
 				sw.Flush();
 			}

@@ -48,8 +48,8 @@ namespace SharpGallery
           strPath = this.fileNameList[i].ToString();
           fInfo = new System.IO.FileInfo(strPath);
           // Each thumbnail links to the picture's page, named after the picture with its extension
-          // replaced by ".htm", which is the same name makeNavLinks links to.
-          strStyle = fInfo.Name.Remove(fInfo.Name.Length - fInfo.Extension.Length, fInfo.Extension.Length) + ".htm";          
+          // replaced by the Image pages tab's file extension, which is the same name makeNavLinks links to.
+          strStyle = fInfo.Name.Remove(fInfo.Name.Length - fInfo.Extension.Length, fInfo.Extension.Length) + txtFileExt.Text;          
           strStr = "\t\t<td><a href='" + strStyle + "'";
           if ( chkWindow.Checked == true ) {
             strStr = strStr + " target='" + cboTarget.Text + "'";
@@ -214,15 +214,15 @@ namespace SharpGallery
         if ( indexName == "0" || chkSingle.Checked == true ) indexName = "";
         if ( index >= 0 ) {
           fInfo = new System.IO.FileInfo(fileNameList[index].ToString());                                              
-          strOut += "\t\t<td width=" + navLinkWidth + "><a href='" + fInfoF.Name.Remove(fInfoF.Name.Length-fInfoF.Extension.Length,fInfoF.Extension.Length) + ".htm'><img src='first.gif' border=0 alt='First'></a></td>" + ln +
-                    "\t\t<td width=" + navLinkWidth + "><a href='" + fInfo.Name.Remove(fInfo.Name.Length-fInfo.Extension.Length,fInfo.Extension.Length) + ".htm'><img src='prev.gif' border=0 alt='Prev'></a></td>" + ln +
+          strOut += "\t\t<td width=" + navLinkWidth + "><a href='" + fInfoF.Name.Remove(fInfoF.Name.Length-fInfoF.Extension.Length,fInfoF.Extension.Length) + txtFileExt.Text + "'><img src='first.gif' border=0 alt='First'></a></td>" + ln +
+                    "\t\t<td width=" + navLinkWidth + "><a href='" + fInfo.Name.Remove(fInfo.Name.Length-fInfo.Extension.Length,fInfo.Extension.Length) + txtFileExt.Text + "'><img src='prev.gif' border=0 alt='Prev'></a></td>" + ln +
                     "\t\t<td width=" + navLinkWidth + "><a href='" + txtFileName.Text.Remove(txtFileName.Text.IndexOf("."),txtFileName.Text.Length - txtFileName.Text.IndexOf(".")) + indexName + txtFileName.Text.Remove(0,txtFileName.Text.IndexOf(".")) + "'><img src='index.gif' border=0 alt='Index'></a></td>" + ln;
           // index+2 is the picture after the current one; the Next and Last cells appear only
           // while that picture exists, otherwise two blank cells keep the row at five columns.
           if ( index < fileNameList.Count - 2 ) {
             fInfo = new System.IO.FileInfo(fileNameList[index+2].ToString());                                              
-            strOut += "\t\t<td width=" + navLinkWidth + "><a href='" + fInfo.Name.Remove(fInfo.Name.Length-fInfo.Extension.Length,fInfo.Extension.Length) + ".htm'><img src='next.gif' border=0 alt='Next'></a></td>" + ln +
-                      "\t\t<td width=" + navLinkWidth + "><a href='" + fInfoL.Name.Remove(fInfoL.Name.Length-fInfoL.Extension.Length,fInfoL.Extension.Length) + ".htm'><img src='last.gif' border=0 alt='Last'></a></td>" + ln + 
+            strOut += "\t\t<td width=" + navLinkWidth + "><a href='" + fInfo.Name.Remove(fInfo.Name.Length-fInfo.Extension.Length,fInfo.Extension.Length) + txtFileExt.Text + "'><img src='next.gif' border=0 alt='Next'></a></td>" + ln +
+                      "\t\t<td width=" + navLinkWidth + "><a href='" + fInfoL.Name.Remove(fInfoL.Name.Length-fInfoL.Extension.Length,fInfoL.Extension.Length) + txtFileExt.Text + "'><img src='last.gif' border=0 alt='Last'></a></td>" + ln + 
                       "\t</tr>" + ln;                                                                                             
           } else {
             strOut += "\t\t<td width=" + navLinkWidth + ">&nbsp;</td>" + ln +
@@ -238,8 +238,8 @@ namespace SharpGallery
           strOut += "\t\t<td width=" + navLinkWidth + ">&nbsp;</td>" + ln +
                     "\t\t<td width=" + navLinkWidth + ">&nbsp;</td>" + ln +
                     "\t\t<td width=" + navLinkWidth + "><a href='" + txtFileName.Text.Remove(txtFileName.Text.IndexOf("."),txtFileName.Text.Length - txtFileName.Text.IndexOf(".")) + indexName + txtFileName.Text.Remove(0,txtFileName.Text.IndexOf(".")) + "'><img src='index.gif' border=0 alt='Index'></a></td>" + ln +
-                    "\t\t<td width=" + navLinkWidth + "><a href='" + fInfo.Name.Remove(fInfo.Name.Length-fInfo.Extension.Length,fInfo.Extension.Length) + ".htm'><img src='next.gif' border=0 alt='Next'></a></td>" + ln +
-                    "\t\t<td width=" + navLinkWidth + "><a href='" + fInfoL.Name.Remove(fInfoL.Name.Length-fInfoL.Extension.Length,fInfoL.Extension.Length) + ".htm'><img src='last.gif' border=0 alt='Last'></a></td>" + ln + 
+                    "\t\t<td width=" + navLinkWidth + "><a href='" + fInfo.Name.Remove(fInfo.Name.Length-fInfo.Extension.Length,fInfo.Extension.Length) + txtFileExt.Text + "'><img src='next.gif' border=0 alt='Next'></a></td>" + ln +
+                    "\t\t<td width=" + navLinkWidth + "><a href='" + fInfoL.Name.Remove(fInfoL.Name.Length-fInfoL.Extension.Length,fInfoL.Extension.Length) + txtFileExt.Text + "'><img src='last.gif' border=0 alt='Last'></a></td>" + ln + 
                     "\t</tr>" + ln +
                     "</table>" + ln + 
                     "<br>";

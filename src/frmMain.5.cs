@@ -268,18 +268,22 @@ namespace SharpGallery
 
 		private void btnImagePageCode_Click(object sender, System.EventArgs e)
 		{
+			ImagePageCode = editCode(ImagePageCode);
 		}
 
 		private void btnText_Click(object sender, System.EventArgs e)
 		{
+			showTextColors(btnText, ImagePageColors);
 		}
 
 		private void btnImageP_Click(object sender, System.EventArgs e)
 		{
+			pickImage(txtImagePageBG);
 		}
 
 		private void btnColorIP_Click(object sender, System.EventArgs e)
 		{
+			btnColorIP.BackColor = pickColor(btnColorIP.BackColor);
 		}
 
 		private void tabNav_SelectedIndexChanged(object sender, System.EventArgs e)
