@@ -170,6 +170,8 @@ namespace SharpGallery
 			this.label21 = new System.Windows.Forms.Label();
 			this.txtDest = new System.Windows.Forms.TextBox();
 			this.folderDest = new System.Windows.Forms.FolderBrowserDialog();
+			this.fdSave = new System.Windows.Forms.SaveFileDialog();
+			this.fdProject = new System.Windows.Forms.OpenFileDialog();
 			this.mnuTextColors = new System.Windows.Forms.ContextMenuStrip();
 			this.mnuTextColor = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuLinkColor = new System.Windows.Forms.ToolStripMenuItem();
@@ -260,11 +262,13 @@ namespace SharpGallery
 			// 
 			this.mnuSave.Index = 2;
 			this.mnuSave.Text = "&Save";
+			this.mnuSave.Click += new System.EventHandler(this.mnuSave_Click);
 			// 
 			// mnuSaveAs
 			// 
 			this.mnuSaveAs.Index = 3;
 			this.mnuSaveAs.Text = "Save &As...";
+			this.mnuSaveAs.Click += new System.EventHandler(this.mnuSaveAs_Click);
 			// 
 			// menuItem10
 			// 
@@ -1937,6 +1941,15 @@ namespace SharpGallery
 			this.txtDest.Size = new System.Drawing.Size(156, 20);
 			this.txtDest.TabIndex = 0;
 			this.txtDest.Text = "";
+			// 
+			// fdSave
+			// 
+			this.fdSave.DefaultExt = "sgp";
+			this.fdSave.Filter = "Sharp Gallery projects (*.sgp)|*.sgp|All files (*.*)|*.*";
+			// 
+			// fdProject
+			// 
+			this.fdProject.Filter = "Sharp Gallery projects (*.sgp)|*.sgp|All files (*.*)|*.*";
 			// 
 			// mnuTextColors
 			// 

@@ -18,6 +18,7 @@ namespace SharpGallery
 
 		private void frmMain_Load(object sender, System.EventArgs e)
 		{
+			startProject = projectXml();
 		}
 		#region Gallery Generation
 		/// <summary>

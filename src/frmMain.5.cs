@@ -7,12 +7,60 @@ namespace SharpGallery
 	internal partial class frmMain : System.Windows.Forms.Form
 	{
 		#region Event Handlers
+		private void mnuSave_Click(object sender, System.EventArgs e)
+		{
+			if (projectFile == "")
+			{
+				mnuSaveAs_Click(sender, e);
+				return;
+			}
+			// A title still in the title box belongs to the project too
+			txtTitle_Leave(sender, e);
+			try
+			{
+				projectXml().Save(projectFile);
+			}
+			catch(Exception Exc)
+			{
+				MessageBox.Show("File could not be created or written to." + System.Environment.NewLine +
+					"Please verify that the filename is correct, and that you have write permissions for the desired directory." +
+					System.Environment.NewLine +
+					System.Environment.NewLine + "Exception: " + Exc.Message,
+					"Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void mnuSaveAs_Click(object sender, System.EventArgs e)
+		{
+			if (fdSave.ShowDialog() != DialogResult.OK) return;
+			projectFile = fdSave.FileName;
+			mnuSave_Click(sender, e);
+		}
+
 		private void menuItem8_Click(object sender, System.EventArgs e)
 		{
+			if (fdProject.ShowDialog() != DialogResult.OK) return;
+			System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+			try
+			{
+				doc.Load(fdProject.FileName);
+				if (doc.DocumentElement.Name != "SharpGallery") throw new System.Xml.XmlException("The root element is " + doc.DocumentElement.Name);
+			}
+			catch(Exception Exc)
+			{
+				MessageBox.Show("The file is not a Sharp Gallery project: " + fdProject.FileName + ln + Exc.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			// From the start settings, so each check box rule sees the same state as when it was saved
+			loadProject(startProject);
+			loadProject(doc);
+			projectFile = fdProject.FileName;
 		}
 
 		private void mnuNew_Click(object sender, System.EventArgs e)
 		{
+			loadProject(startProject);
+			projectFile = "";
 		}
 
 		private void menuItem3_Click(object sender, System.EventArgs e)
@@ -426,6 +474,97 @@ namespace SharpGallery
 		{
 			if (!chkSize.Checked && !chkOther.Checked) chkSize.Checked = true;
 			updSize.Enabled = chkSize.Checked && chkSize.Enabled;
+		}
+
+		/// <summary>
+		/// The project as XML: each picture with its title, then every setting of the tabs by name.
+		/// </summary>
+		private System.Xml.XmlDocument projectXml()
+		{
+			System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+			doc.AppendChild(doc.CreateElement("SharpGallery"));
+			for (int i = 0; i < fileNameList.Count; i++)
+				addSetting(doc, "Image", null, fileNameList[i]).SetAttribute("Title", vTitles[i].ToString());
+			addControlSettings(doc, tabNav);
+			addSetting(doc, "Setting", "IndexPageColors", colorList(IndexPageColors));
+			addSetting(doc, "Setting", "ImagePageColors", colorList(ImagePageColors));
+			addSetting(doc, "Setting", "IndexPageCode", IndexPageCode);
+			addSetting(doc, "Setting", "ImagePageCode", ImagePageCode);
+			addSetting(doc, "Setting", "navImagesFolder", navImagesFolder);
+			addSetting(doc, "Setting", "waterMarkFile", waterMarkFile);
+			return doc;
+		}
+
+		private System.Xml.XmlElement addSetting(System.Xml.XmlDocument doc, string element, string name, object value)
+		{
+			System.Xml.XmlElement setting = doc.CreateElement(element);
+			if (name != null) setting.SetAttribute("Name", name);
+			setting.InnerText = System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			return (System.Xml.XmlElement) doc.DocumentElement.AppendChild(setting);
+		}
+
+		/// <summary>
+		/// Text boxes, check boxes, up-downs, sliders, the link target and the colour buttons (the flat ones).
+		/// </summary>
+		private void addControlSettings(System.Xml.XmlDocument doc, Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				if (control.Name == "" || control == txtTitle) continue;
+				if (control is CheckBox) addSetting(doc, "Setting", control.Name, ((CheckBox) control).Checked);
+				else if (control is NumericUpDown) addSetting(doc, "Setting", control.Name, ((NumericUpDown) control).Value);
+				else if (control is TrackBar) addSetting(doc, "Setting", control.Name, ((TrackBar) control).Value);
+				else if (control is TextBox || control is ComboBox) addSetting(doc, "Setting", control.Name, control.Text);
+				else if (control is Button && ((Button) control).FlatStyle == FlatStyle.Flat) addSetting(doc, "Setting", control.Name, control.BackColor.ToArgb());
+				addControlSettings(doc, control);
+			}
+		}
+
+		private static string colorList(Color[] colors)
+		{
+			string list = "";
+			foreach (Color color in colors) list += (list == "" ? "" : ",") + color.ToArgb();
+			return list;
+		}
+
+		/// <summary>
+		/// Puts a project's pictures and settings into the window, in place of its pictures.
+		/// </summary>
+		private void loadProject(System.Xml.XmlDocument doc)
+		{
+			btnClear_Click(this, System.EventArgs.Empty);
+			foreach (System.Xml.XmlElement setting in doc.DocumentElement.SelectNodes("*"))
+			{
+				string name = setting.GetAttribute("Name");
+				string value = setting.InnerText;
+				if (setting.Name == "Image")
+				{
+					if (addImage(value)) vTitles[vTitles.Count - 1] = setting.GetAttribute("Title");
+				}
+				else if (name == "IndexPageColors" || name == "ImagePageColors")
+				{
+					Color[] colors = name == "IndexPageColors" ? IndexPageColors : ImagePageColors;
+					string[] argb = value.Split(',');
+					for (int i = 0; i < colors.Length; i++) colors[i] = Color.FromArgb(int.Parse(argb[i]));
+				}
+				else if (name == "IndexPageCode") IndexPageCode = value;
+				else if (name == "ImagePageCode") ImagePageCode = value;
+				else if (name == "navImagesFolder") navImagesFolder = value;
+				else if (name == "waterMarkFile") waterMarkFile = value;
+				else foreach (Control control in Controls.Find(name, true)) setControl(control, value);
+			}
+		}
+
+		/// <summary>
+		/// Sets a control from a project setting, as addControlSettings wrote it.
+		/// </summary>
+		private void setControl(Control control, string value)
+		{
+			if (control is CheckBox) ((CheckBox) control).Checked = bool.Parse(value);
+			else if (control is NumericUpDown) ((NumericUpDown) control).Value = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+			else if (control is TrackBar) ((TrackBar) control).Value = int.Parse(value);
+			else if (control is Button) control.BackColor = Color.FromArgb(int.Parse(value));
+			else control.Text = value;
 		}
 
 		private void clearSelection()

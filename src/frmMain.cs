@@ -210,6 +210,16 @@ namespace SharpGallery {
         private System.Windows.Forms.MenuItem mnuExit;
         private System.Windows.Forms.MenuItem mnuLang;
         private System.Windows.Forms.MenuItem mnuHelp;
+        private System.Windows.Forms.SaveFileDialog fdSave;
+        private System.Windows.Forms.OpenFileDialog fdProject;
+        /// <summary>
+        /// The project file that Save writes to; empty until one is saved or opened.
+        /// </summary>
+        private string projectFile = "";
+        /// <summary>
+        /// The window's settings as the program starts, taken on Load; New project puts them back.
+        /// </summary>
+        private System.Xml.XmlDocument startProject;
         private System.Windows.Forms.ContextMenuStrip mnuTextColors;
         private System.Windows.Forms.ToolStripMenuItem mnuTextColor;
         private System.Windows.Forms.ToolStripMenuItem mnuLinkColor;
