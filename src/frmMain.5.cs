@@ -70,10 +70,12 @@ namespace SharpGallery
 
 		private void mnuEnglish_Click(object sender, System.EventArgs e)
 		{
+			setLanguage(mnuEnglish, "en");
 		}
 
 		private void mnuPortBR_Click(object sender, System.EventArgs e)
 		{
+			setLanguage(mnuPortBR, "pt-BR");
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
@@ -565,6 +567,22 @@ namespace SharpGallery
 			else if (control is TrackBar) ((TrackBar) control).Value = int.Parse(value);
 			else if (control is Button) control.BackColor = Color.FromArgb(int.Parse(value));
 			else control.Text = value;
+		}
+
+		/// <summary>
+		/// Shows the window's texts from its resources for a culture: frmMain.resx holds the English
+		/// ones, frmMain.pt-BR.resx the Portuguese. They are applied by field name, since the menu
+		/// items and column headers have no Name at run time.
+		/// </summary>
+		private void setLanguage(MenuItem mnuLanguage, string cultureName)
+		{
+			culture = new System.Globalization.CultureInfo(cultureName);
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
+			foreach (System.Reflection.FieldInfo field in typeof(frmMain).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+				if (field.GetValue(this) is System.ComponentModel.Component)
+					resources.ApplyResources(field.GetValue(this), field.Name, culture);
+			mnuEnglish.Checked = mnuLanguage == mnuEnglish;
+			mnuPortBR.Checked = mnuLanguage == mnuPortBR;
 		}
 
 		private void clearSelection()
