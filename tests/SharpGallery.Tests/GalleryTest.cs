@@ -25,7 +25,10 @@ namespace SharpGallery.Tests
 			AddFiles(Picture("one.jpg", 640, 480), Picture("two.jpg", 300, 400), Picture("three.jpg", 800, 600));
 			NavigationPictures();
 			Tab("tabFinish");
-			Get<TextBox>("txtDest").Text = dest;
+			Get<FolderBrowserDialog>("folderDest").SelectedPath = dest;
+			Answer(Press("OK"));
+			Click("btnOpenDest");
+			Assert.Equal(dest, Get<TextBox>("txtDest").Text);
 			Click("btnGen");
 
 			string[] names = System.Array.ConvertAll(Directory.GetFiles(dest), Path.GetFileName);

@@ -54,7 +54,7 @@ namespace SharpGallery.Tests
 			Get<Button>("btnColorIP").BackColor = Color.FromArgb(0x10, 0x20, 0x30);
 			Get<Color[]>("IndexPageColors")[1] = Color.FromArgb(0x40, 0x50, 0x60);
 			typeof(frmMain).GetField("ImagePageCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-				.SetValue(form, Get<string>("ImagePageCode") + "<!-- mine -->");
+				.SetValue(form, Get<string>("ImagePageCode") + "\r\n<!-- mine -->\n");
 			Answer(Open(Picture("mark.jpg", 10, 10)));
 			Tab("tabBImages");
 			Click("btnWater");
