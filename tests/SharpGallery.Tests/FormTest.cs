@@ -188,6 +188,18 @@ namespace SharpGallery.Tests
 			return path;
 		}
 
+		/// <summary>Writes the gallery with "Generate" into a new folder, the named Finish boxes unchecked.</summary>
+		protected string Generate(params string[] skip)
+		{
+			string dest = Directory.CreateDirectory(Path.Combine(dir, "out" + Directory.GetDirectories(dir).Length)).FullName;
+			Tab("tabFinish");
+			foreach (string box in skip)
+				Get<CheckBox>(box).Checked = false;
+			Get<TextBox>("txtDest").Text = dest;
+			Click("btnGen");
+			return dest;
+		}
+
 		/// <summary>
 		/// Points "Advanced..." at the test's own folder, beside which the build put the navigation
 		/// pictures: under the test host the program's folder is the host's.

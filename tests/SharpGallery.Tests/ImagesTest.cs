@@ -7,24 +7,12 @@ namespace SharpGallery.Tests
 {
 	public class ImagesTest : FormTest
 	{
-		private string Generate()
-		{
-			string dest = Directory.CreateDirectory(Path.Combine(dir, "out" + Directory.GetDirectories(dir).Length)).FullName;
-			Tab("tabFinish");
-			Get<CheckBox>("chkPages").Checked = false;
-			Get<CheckBox>("chkThumbs").Checked = false;
-			Get<TextBox>("txtDest").Text = dest;
-			Click("btnGen");
-			Tab("tabBImages");
-			return dest;
-		}
-
 		[Fact]
 		public void ResizedPicturesFitTheTabsBoxAndCarryTheWatermark()
 		{
 			string portrait = Picture("port.png", 2000, 3000);
 			AddFiles(portrait, Picture("land.jpg", 3000, 2000));
-			string dest = Generate();
+			string dest = Generate("chkPages", "chkThumbs");
 			Assert.Equal(File.ReadAllBytes(portrait), File.ReadAllBytes(Path.Combine(dest, "port.png")));
 
 			string mark = Path.Combine(dir, "mark.bmp");
@@ -34,10 +22,11 @@ namespace SharpGallery.Tests
 					g.Clear(Color.Red);
 				bmp.Save(mark);
 			}
+			Tab("tabBImages");
 			Get<CheckBox>("chkResize").Checked = true;
 			Answer(Open(mark));
 			Click("btnWater");
-			dest = Generate();
+			dest = Generate("chkPages", "chkThumbs");
 			using (Bitmap port = new Bitmap(Path.Combine(dest, "port.jpg")), land = new Bitmap(Path.Combine(dest, "land.jpg")))
 			{
 				Assert.Equal(new Size(333, 500), port.Size);

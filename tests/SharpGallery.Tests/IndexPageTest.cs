@@ -7,17 +7,6 @@ namespace SharpGallery.Tests
 {
 	public class IndexPageTest : FormTest
 	{
-		private string Generate()
-		{
-			string dest = Directory.CreateDirectory(Path.Combine(dir, "out" + Directory.GetDirectories(dir).Length)).FullName;
-			Tab("tabFinish");
-			Get<CheckBox>("chkFullSize").Checked = false;
-			Get<CheckBox>("chkThumbs").Checked = false;
-			Get<TextBox>("txtDest").Text = dest;
-			Click("btnGen");
-			return dest;
-		}
-
 		private string[] Pictures(int count)
 		{
 			string[] paths = new string[count];
@@ -64,7 +53,7 @@ namespace SharpGallery.Tests
 			Answer(Press("OK"));
 			Click("btnAdvanced");
 
-			string dest = Generate();
+			string dest = Generate("chkFullSize", "chkThumbs");
 			string html = File.ReadAllText(Path.Combine(dest, "index.htm"));
 			Assert.Contains("<table background='table.jpg' bordercolor=#123456 class='table'", html);
 			Assert.Contains("background-color:#ABCDEF;", html);
@@ -84,7 +73,7 @@ namespace SharpGallery.Tests
 		{
 			NavigationPictures();
 			AddFiles(Pictures(13));
-			string dest = Generate();
+			string dest = Generate("chkFullSize", "chkThumbs");
 			Assert.Equal(new[] { "index.htm", "index1.htm" }, System.Array.ConvertAll(Directory.GetFiles(dest, "index*.htm"), Path.GetFileName));
 			string first = File.ReadAllText(Path.Combine(dest, "index.htm")), second = File.ReadAllText(Path.Combine(dest, "index1.htm"));
 			Assert.Contains("<a href='index1.htm'><img src='next.gif' border=0 alt='Next'>", first);
@@ -97,7 +86,7 @@ namespace SharpGallery.Tests
 
 			Tab("tabIndexTable");
 			Get<CheckBox>("chkSingle").Checked = true;
-			dest = Generate();
+			dest = Generate("chkFullSize", "chkThumbs");
 			Assert.Equal(new[] { "index.htm" }, System.Array.ConvertAll(Directory.GetFiles(dest, "index*.htm"), Path.GetFileName));
 			Assert.DoesNotContain("alt='Next'", File.ReadAllText(Path.Combine(dest, "index.htm")));
 			Assert.Contains("<a href='index.htm'><img src='index.gif'", File.ReadAllText(Path.Combine(dest, "p12.htm")));

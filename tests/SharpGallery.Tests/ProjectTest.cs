@@ -26,12 +26,9 @@ namespace SharpGallery.Tests
 				+ Get<Color[]>("IndexPageColors")[1].ToArgb() + "|" + Get<string>("ImagePageCode").Length + "|" + Get<string>("waterMarkFile");
 		}
 
-		private string Generate()
+		private string Gallery()
 		{
-			string dest = Directory.CreateDirectory(Path.Combine(dir, "out" + Directory.GetDirectories(dir).Length)).FullName;
-			Tab("tabFinish");
-			Get<TextBox>("txtDest").Text = dest;
-			Click("btnGen");
+			string dest = Generate();
 			return File.ReadAllText(Path.Combine(dest, "index.htm")) + File.ReadAllText(Path.Combine(dest, "a.htm"));
 		}
 
@@ -59,7 +56,7 @@ namespace SharpGallery.Tests
 			Tab("tabBImages");
 			Click("btnWater");
 			string saved = Project();
-			string gallery = Generate();
+			string gallery = Gallery();
 
 			string file = Path.Combine(dir, "my.sgp");
 			Answer(Press("Save", file));
@@ -73,7 +70,7 @@ namespace SharpGallery.Tests
 			Answer(Press("Open", file));
 			Menu("mnuOpen");
 			Assert.Equal(saved, Project());
-			Assert.Equal(gallery, Generate());
+			Assert.Equal(gallery, Gallery());
 
 			Get<TextBox>("txtPre").Text = "x_";
 			Menu("mnuSave");

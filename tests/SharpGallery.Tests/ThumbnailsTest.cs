@@ -9,17 +9,6 @@ namespace SharpGallery.Tests
 	{
 		private string dest;
 
-		private void Generate()
-		{
-			dest = Directory.CreateDirectory(Path.Combine(dir, "out" + Directory.GetDirectories(dir).Length)).FullName;
-			Tab("tabFinish");
-			Get<CheckBox>("chkPages").Checked = false;
-			Get<CheckBox>("chkFullSize").Checked = false;
-			Get<TextBox>("txtDest").Text = dest;
-			Click("btnGen");
-			Tab("tabThumbnails");
-		}
-
 		private Bitmap Thumb(string name)
 		{
 			using (Image image = Image.FromFile(Path.Combine(dest, name)))
@@ -36,7 +25,7 @@ namespace SharpGallery.Tests
 		{
 			AddFiles(Picture("land.jpg", 640, 480), Picture("port.jpg", 300, 400));
 			Tab("tabThumbnails");
-			Generate();
+			dest = Generate("chkPages", "chkFullSize");
 			using (Bitmap land = Thumb("tn_land.jpg"), port = Thumb("tn_port.jpg"))
 			{
 				Assert.Equal(new Size(120, 90), land.Size);
@@ -45,12 +34,13 @@ namespace SharpGallery.Tests
 				Assert.True(Near(Color.SteelBlue, land.GetPixel(60, 45)));
 			}
 
+			Tab("tabThumbnails");
 			Get<CheckBox>("chkCrop").Checked = true;
 			Answer(Pick(Color.Red));
 			Click("btnColor");
 			Get<NumericUpDown>("updBorder").Value = 3;
 			Get<TextBox>("txtQuali").Text = "100";
-			Generate();
+			dest = Generate("chkPages", "chkFullSize");
 			long best = new FileInfo(Path.Combine(dest, "tn_land.jpg")).Length;
 			using (Bitmap land = Thumb("tn_land.jpg"), port = Thumb("tn_port.jpg"))
 			{
@@ -60,7 +50,7 @@ namespace SharpGallery.Tests
 			}
 
 			Get<TextBox>("txtQuali").Text = "10";
-			Generate();
+			dest = Generate("chkPages", "chkFullSize");
 			Assert.True(new FileInfo(Path.Combine(dest, "tn_land.jpg")).Length < best / 2);
 		}
 
