@@ -351,13 +351,14 @@ namespace SharpGallery
 		{
 			if (folderDest.ShowDialog() == DialogResult.OK) txtDest.Text = folderDest.SelectedPath;
 		}
+
 		/// <summary>
 		/// Text, link, visited link or active link: the menu's items stand in the order of the
 		/// colour arrays' slots.
 		/// </summary>
 		private void mnuTextColor_Click(object sender, System.EventArgs e)
 		{
-			System.Drawing.Color[] colors = (System.Drawing.Color[]) mnuTextColors.Tag;
+			Color[] colors = (Color[]) mnuTextColors.Tag;
 			int slot = mnuTextColors.Items.IndexOf((ToolStripItem) sender);
 			colors[slot] = pickColor(colors[slot]);
 		}
@@ -365,7 +366,7 @@ namespace SharpGallery
 		/// <summary>
 		/// Shows the four text colours' menu under a "Text colors..." button, for one page's colours.
 		/// </summary>
-		private void showTextColors(Button btnText, System.Drawing.Color[] colors)
+		private void showTextColors(Button btnText, Color[] colors)
 		{
 			mnuTextColors.Tag = colors;
 			mnuTextColors.Show(btnText, new Point(0, btnText.Height));
