@@ -55,11 +55,6 @@ namespace SharpGallery.Tests
 			return (T) typeof(frmMain).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 		}
 
-		protected object Call(string method, params object[] args)
-		{
-			return typeof(frmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-		}
-
 		/// <summary>Brings a tab to the front, as clicking it does; only then can its buttons be clicked.</summary>
 		protected void Tab(string tab)
 		{

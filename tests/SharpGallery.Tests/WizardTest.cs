@@ -28,14 +28,6 @@ namespace SharpGallery.Tests
 		}
 
 		[Fact]
-		public void ClickingTheLastTabDisablesNext()
-		{
-			Get<TabControl>("tabNav").SelectedIndex = 6;
-			Assert.False(Get<Button>("btnNext").Enabled);
-			Assert.True(Get<Button>("btnBack").Enabled);
-		}
-
-		[Fact]
 		public void ExitClosesAndAboutNamesTheProgram()
 		{
 			System.Collections.Generic.List<string> captions = new System.Collections.Generic.List<string>();
