@@ -147,7 +147,7 @@ namespace SharpGallery
 			double ratioWidth =  imageWidth / destWidth;
 			double ratioHeight = imageHeight / destHeight;
 			
-			if (bmpThumb.Size.Width > bmpThumb.Size.Height)
+			if (ratioWidth > ratioHeight)
 			{	//Landscape
 				imageHeight = System.Convert.ToInt32(bmpThumb.Size.Height / ratioWidth);
 				imageWidth = 160;
@@ -157,8 +157,10 @@ namespace SharpGallery
 				imageHeight = 120;
 				imageWidth = System.Convert.ToInt32(bmpThumb.Size.Width / ratioHeight);
 			}
-			prevImageList.Add(new Bitmap(bmpThumb.GetThumbnailImage((int) imageWidth,
-				(int) imageHeight, null, System.IntPtr.Zero)));
+			Image imgPrev = bmpThumb.GetThumbnailImage((int) imageWidth,
+				(int) imageHeight, null, System.IntPtr.Zero);
+			prevImageList.Add(new Bitmap(imgPrev));
+			imgPrev.Dispose();
 
 			System.GC.Collect();//Collect garbage
 		}
@@ -313,9 +315,10 @@ namespace SharpGallery
 				float imageHeight = bmpOriginal.Size.Height;
 				float ratioHeight = imageHeight / destHeight;
 				
-				// Pictures smaller than the thumbnail box are used as they are, with no scaling.
+				// Pictures smaller than the thumbnail box are copied as they are, with no scaling, so
+				// the border is not drawn on the caller's picture, which the full-size step uses next.
 				if(imageWidth <= destWidth && imageHeight <= destHeight)
-					imgFinal = bmpOriginal; //no specified size
+					imgFinal = new Bitmap(bmpOriginal); //no specified size
 				else if (chkStretch.Checked == true)
 					imgFinal = bmpOriginal.GetThumbnailImage((int) destWidth, (int) destHeight, null, System.IntPtr.Zero); //stretch requested
 				else
@@ -402,7 +405,9 @@ namespace SharpGallery
 						}
 
 						Rectangle clipRectangle = new Rectangle(imageLeft, imageTop, System.Convert.ToInt16(updWidth.Value), System.Convert.ToInt16(updHeight.Value));
-						bmpResized = new Bitmap(bmpOriginal.GetThumbnailImage((int) imageWidth, (int) imageHeight, null, System.IntPtr.Zero));
+						Image imgThumb = bmpOriginal.GetThumbnailImage((int) imageWidth, (int) imageHeight, null, System.IntPtr.Zero);
+						bmpResized = new Bitmap(imgThumb);
+						imgThumb.Dispose();
 						// DrawImage at a point scales by the source resolution. Fixing the source
 						// at 96 dpi keeps the cut piece at its pixel size on the new bitmap.
 						bmpResized.SetResolution(96, 96);
