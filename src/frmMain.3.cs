@@ -90,7 +90,7 @@ namespace SharpGallery
 						if (chkResize.Checked == true && chkFullSize.Checked == true) 
 							resizeBigImage(ref vFile, ref bmpOriginal);
 						else if (chkFullSize.Checked == true)
-							vFile.CopyTo(txtDest.Text + "\\" + vFile.Name, true);
+							copyToDest(vFile.FullName);
 
 						bmpOriginal.Dispose();
 						// Image.FromFile keeps the source file open until the image is disposed.

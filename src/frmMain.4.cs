@@ -313,32 +313,44 @@ namespace SharpGallery
 	 private void copyImages() {
         // The navigation pictures come from the folder chosen with "Advanced...", or else from the program's folder
         System.IO.FileInfo fileInfo = new System.IO.FileInfo(navImagesFolder == "" ? Application.ExecutablePath : System.IO.Path.Combine(navImagesFolder, "first.gif"));
-        System.IO.File.Copy(fileInfo.DirectoryName + "\\prev.gif",txtDest.Text + "\\prev.gif",true);
-        System.IO.File.Copy(fileInfo.DirectoryName + "\\last.gif",txtDest.Text + "\\last.gif",true);
-        System.IO.File.Copy(fileInfo.DirectoryName + "\\index.gif",txtDest.Text + "\\index.gif",true);
-        System.IO.File.Copy(fileInfo.DirectoryName + "\\next.gif",txtDest.Text + "\\next.gif",true);
-        System.IO.File.Copy(fileInfo.DirectoryName + "\\first.gif",txtDest.Text + "\\first.gif",true);
+        copyToDest(System.IO.Path.Combine(fileInfo.DirectoryName, "prev.gif"));
+        copyToDest(System.IO.Path.Combine(fileInfo.DirectoryName, "last.gif"));
+        copyToDest(System.IO.Path.Combine(fileInfo.DirectoryName, "index.gif"));
+        copyToDest(System.IO.Path.Combine(fileInfo.DirectoryName, "next.gif"));
+        copyToDest(System.IO.Path.Combine(fileInfo.DirectoryName, "first.gif"));
 
         //Copying Index Background Image
         if ( txtIndexBG.Text != "" ) {
           fileInfo = new System.IO.FileInfo(txtIndexBG.Text);  
-          System.IO.File.Copy(fileInfo.FullName, txtDest.Text + "\\" + fileInfo.Name,true);
+          copyToDest(fileInfo.FullName);
         }
         if ( txtImagePageBG.Text != "" ) {
           fileInfo = new System.IO.FileInfo(txtImagePageBG.Text);  
-          System.IO.File.Copy(fileInfo.FullName, txtDest.Text + "\\" + fileInfo.Name,true);
+          copyToDest(fileInfo.FullName);
         }
         //Copying Index Background Image
         if ( txtIndexBG.Text != "" ) {
           fileInfo = new System.IO.FileInfo(txtIndexBG.Text);  
-          System.IO.File.Copy(fileInfo.FullName, txtDest.Text + "\\" + fileInfo.Name,true);
+          copyToDest(fileInfo.FullName);
         }
         //Copying Table Background Image
         if ( txtTableBG.Text != "" ) {
           fileInfo = new System.IO.FileInfo(txtTableBG.Text);  
-          System.IO.File.Copy(fileInfo.FullName, txtDest.Text + "\\" + fileInfo.Name,true);
+          copyToDest(fileInfo.FullName);
         }        
 	 }
+
+	 /// <summary>
+	 /// Copies a file into the destination folder under its own name. A file that is already there
+	 /// is left as it is: a copy onto itself would empty it.
+	 /// </summary>
+	 private void copyToDest(string source) {
+        System.IO.FileInfo fileInfo = new System.IO.FileInfo(source);
+        string destFile = System.IO.Path.GetFullPath(System.IO.Path.Combine(txtDest.Text, fileInfo.Name));
+        if ( destFile != fileInfo.FullName ) {
+          fileInfo.CopyTo(destFile, true);
+        }
+     }
 
 	 /// <summary>
 	 /// Colour as #RRGGBB, for the CSS colours and the table's bordercolor

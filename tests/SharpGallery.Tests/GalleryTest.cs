@@ -43,6 +43,23 @@ namespace SharpGallery.Tests
 		}
 
 		[Fact]
+		public void GalleryInThePicturesOwnFolderKeepsThem()
+		{
+			string one = Picture("one.jpg", 64, 48), pageBG = Picture("page.jpg", 8, 8);
+			byte[] picture = File.ReadAllBytes(one), background = File.ReadAllBytes(pageBG);
+			AddFiles(one);
+			NavigationPictures();
+			Answer(Open(pageBG));
+			Click("btnImageI");
+			Tab("tabFinish");
+			Get<TextBox>("txtDest").Text = dir;
+			Click("btnGen");
+			Assert.Equal(picture, File.ReadAllBytes(one));
+			Assert.Equal(background, File.ReadAllBytes(pageBG));
+			Assert.True(File.Exists(Path.Combine(dir, "one.htm")) && File.Exists(Path.Combine(dir, "tn_one.jpg")));
+		}
+
+		[Fact]
 		public void EmptyDestinationIsReportedAndNothingIsWritten()
 		{
 			AddFiles(Picture("one.jpg", 64, 48));
