@@ -250,7 +250,7 @@ namespace SharpGallery
 			// 
 			this.mnuOpen.Index = 0;
 			this.mnuOpen.Text = "&Open project";
-			this.mnuOpen.Click += new System.EventHandler(this.menuItem8_Click);
+			this.mnuOpen.Click += new System.EventHandler(this.mnuOpen_Click);
 			// 
 			// mnuNew
 			// 
@@ -279,7 +279,7 @@ namespace SharpGallery
 			// 
 			this.mnuExit.Index = 5;
 			this.mnuExit.Text = "E&xit";
-			this.mnuExit.Click += new System.EventHandler(this.menuItem3_Click);
+			this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
 			// 
 			// mnuLang
 			// 
@@ -583,7 +583,7 @@ namespace SharpGallery
 			this.trackQuali.TabIndex = 0;
 			this.trackQuali.TickFrequency = 5;
 			this.trackQuali.Value = 80;
-			this.trackQuali.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+			this.trackQuali.Scroll += new System.EventHandler(this.trackQuali_Scroll);
 			// 
 			// gpBorder
 			// 
@@ -965,7 +965,7 @@ namespace SharpGallery
 			this.chkResize.Size = new System.Drawing.Size(96, 18);
 			this.chkResize.TabIndex = 1;
 			this.chkResize.Text = "Resize images:";
-			this.chkResize.CheckedChanged += new System.EventHandler(this.chkSize_CheckedChanged);
+			this.chkResize.CheckedChanged += new System.EventHandler(this.chkResize_CheckedChanged);
 			// 
 			// updSHeight
 			// 
@@ -1351,7 +1351,7 @@ namespace SharpGallery
 			this.btnIndexTableBackground.Size = new System.Drawing.Size(22, 22);
 			this.btnIndexTableBackground.TabIndex = 6;
 			this.btnIndexTableBackground.Text = "...";
-			this.btnIndexTableBackground.Click += new System.EventHandler(this.button4_Click);
+			this.btnIndexTableBackground.Click += new System.EventHandler(this.btnIndexTableBackground_Click);
 			// 
 			// txtTableBG
 			// 
@@ -1371,7 +1371,7 @@ namespace SharpGallery
 			this.btnTableColor.Name = "btnTableColor";
 			this.btnTableColor.Size = new System.Drawing.Size(66, 18);
 			this.btnTableColor.TabIndex = 4;
-			this.btnTableColor.Click += new System.EventHandler(this.btnColorBG_Click);
+			this.btnTableColor.Click += new System.EventHandler(this.btnTableColor_Click);
 			// 
 			// label14
 			// 

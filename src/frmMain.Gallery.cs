@@ -121,16 +121,16 @@ namespace SharpGallery
 		{
 			// Shows the debug window, then gives focus back to this form so it is not left behind
 			// the window.
-			myDegub.Show();
+			myDebug.Show();
 			Focus();
-			myDegub.txtOutput.Text = myDegub.txtOutput.Text + System.Environment.NewLine + Message;
+			myDebug.txtOutput.Text = myDebug.txtOutput.Text + System.Environment.NewLine + Message;
 		}
 
 		private void debug(string Message, bool New)
 		{
 			// With New set, the output is replaced instead of appended to.
-			if (New) myDegub.txtOutput.Text = Message;
-			else myDegub.txtOutput.Text = myDegub.txtOutput.Text + System.Environment.NewLine + Message;
+			if (New) myDebug.txtOutput.Text = Message;
+			else myDebug.txtOutput.Text = myDebug.txtOutput.Text + System.Environment.NewLine + Message;
 		}
 
 		

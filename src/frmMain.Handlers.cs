@@ -37,7 +37,7 @@ namespace SharpGallery
 			mnuSave_Click(sender, e);
 		}
 
-		private void menuItem8_Click(object sender, System.EventArgs e)
+		private void mnuOpen_Click(object sender, System.EventArgs e)
 		{
 			if (fdProject.ShowDialog() != DialogResult.OK) return;
 			System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -63,7 +63,7 @@ namespace SharpGallery
 			projectFile = "";
 		}
 
-		private void menuItem3_Click(object sender, System.EventArgs e)
+		private void mnuExit_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}
@@ -178,7 +178,7 @@ namespace SharpGallery
 			syncQuality(txtQuali, trackQuali);
 		}
 
-		private void trackBar1_Scroll(object sender, System.EventArgs e)
+		private void trackQuali_Scroll(object sender, System.EventArgs e)
 		{
 			txtQuali.Text = trackQuali.Value.ToString();
 		}
@@ -233,7 +233,7 @@ namespace SharpGallery
 			checkSize(chkSWidth, chkSHeight, updSWidth);
 		}
 
-		private void chkSize_CheckedChanged(object sender, System.EventArgs e)
+		private void chkResize_CheckedChanged(object sender, System.EventArgs e)
 		{
 			setEnabled(chkResize.Checked, chkSWidth, chkSHeight, gpSQuali, gpSBorder);
 			updSWidth.Enabled = chkResize.Checked && chkSWidth.Checked;
@@ -275,12 +275,12 @@ namespace SharpGallery
 			btnTableColor.Enabled = chkTableColor.Checked;
 		}
 
-		private void button4_Click(object sender, System.EventArgs e)
+		private void btnIndexTableBackground_Click(object sender, System.EventArgs e)
 		{
 			pickImage(txtTableBG);
 		}
 
-		private void btnColorBG_Click(object sender, System.EventArgs e)
+		private void btnTableColor_Click(object sender, System.EventArgs e)
 		{
 			btnTableColor.BackColor = pickColor(btnTableColor.BackColor);
 		}

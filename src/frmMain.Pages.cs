@@ -160,10 +160,10 @@ namespace SharpGallery
               objOut = System.IO.File.CreateText(strPath);
               objOut.Write(tmpHTML);
               objOut.Flush(); 
-            } catch ( System.Exception Errxx )  {
+            } catch ( System.Exception Exc )  {
               System.Windows.Forms.MessageBox.Show("File could not be created or written to." + System.Environment.NewLine + 
                                                        "Please verify that the filename is correct, and that you have write permissions for the desired directory." + System.Environment.NewLine + System.Environment.NewLine + 
-                                                       "Exception: " + Errxx.Message);
+                                                       "Exception: " + Exc.Message);
             } finally {
               if ( objOut != null ) {
                 objOut.Close();                
@@ -258,17 +258,17 @@ namespace SharpGallery
 	 /// </summary>
 	 private string indexNavLinks(int index) {
         string strOut = "";
-        int imgLastName;        
-        // imgLastName is the number of the last index page. Example with 12 per page: 24 files
+        int lastPage;        
+        // lastPage is the number of the last index page. Example with 12 per page: 24 files
         // gives 24 / 12 - 1 = 1 (pages 0 and 1); 25 files gives (25 - 1) / 12 = 2 (pages 0 to 2).
         if ( fileNameList.Count % System.Convert.ToInt16(updCol.Value * updRow.Value) == 0 ) {
-          imgLastName = (fileNameList.Count / System.Convert.ToInt16(updCol.Value * updRow.Value))-1;
+          lastPage = (fileNameList.Count / System.Convert.ToInt16(updCol.Value * updRow.Value))-1;
         } else {
-          imgLastName = (fileNameList.Count - fileNameList.Count % System.Convert.ToInt16(updCol.Value * updRow.Value)) / System.Convert.ToInt16(updCol.Value * updRow.Value);
+          lastPage = (fileNameList.Count - fileNameList.Count % System.Convert.ToInt16(updCol.Value * updRow.Value)) / System.Convert.ToInt16(updCol.Value * updRow.Value);
         }
         // Returns an empty string in single-page mode, and when there is only one page, because
-        // then index 0 equals imgLastName and the second branch needs index > 0.
-        if ( index < imgLastName && chkSingle.Checked == false ) {
+        // then index 0 equals lastPage and the second branch needs index > 0.
+        if ( index < lastPage && chkSingle.Checked == false ) {
           strOut = ln + "<table align=center celspacing=5>" + ln +
                    "\t<tr>" + ln;
           // Page 1's previous page is page 0, which has no number in its name, so Prev goes to
@@ -287,10 +287,10 @@ namespace SharpGallery
                       "\t\t<td width=" + navLinkWidth + "></td>" + ln;
           }           
           strOut += "\t\t<td width=" + navLinkWidth + "><a href='" + txtFileName.Text.Remove(txtFileName.Text.IndexOf("."),txtFileName.Text.Length - txtFileName.Text.IndexOf(".")) + System.Convert.ToString(index + 1) + txtFileName.Text.Remove(0,txtFileName.Text.IndexOf(".")) + "'><img src='next.gif' border=0 alt='Next'></a></td>" + ln + 
-                    "\t\t<td width=" + navLinkWidth + "><a href='" + txtFileName.Text.Remove(txtFileName.Text.IndexOf("."),txtFileName.Text.Length - txtFileName.Text.IndexOf(".")) + imgLastName.ToString() + txtFileName.Text.Remove(0,txtFileName.Text.IndexOf(".")) + "'><img src='last.gif' border=0 alt='Last'></a></td>" + ln +
+                    "\t\t<td width=" + navLinkWidth + "><a href='" + txtFileName.Text.Remove(txtFileName.Text.IndexOf("."),txtFileName.Text.Length - txtFileName.Text.IndexOf(".")) + lastPage.ToString() + txtFileName.Text.Remove(0,txtFileName.Text.IndexOf(".")) + "'><img src='last.gif' border=0 alt='Last'></a></td>" + ln +
                     "\t</tr>" + ln +
                     "</table>";
-        } else if ( index == imgLastName && index > 0 && chkSingle.Checked == false ) {
+        } else if ( index == lastPage && index > 0 && chkSingle.Checked == false ) {
           strOut = ln + "<table align=center celspacing=5>" + ln +
                    "\t<tr>" + ln;
           strOut += "\t\t<td width=" + navLinkWidth + "><a href='" + txtFileName.Text +"'><img src='first.gif' border=0 alt='First'></a></td>" + ln;

@@ -195,7 +195,7 @@ namespace SharpGallery {
 	private System.Collections.ArrayList fileNameList = new System.Collections.ArrayList();
         private System.Collections.ArrayList prevImageList = new System.Collections.ArrayList();
         
-	private frmDebug myDegub = new frmDebug();
+	private frmDebug myDebug = new frmDebug();
         private System.Windows.Forms.MenuItem mnuSave;
         private System.Windows.Forms.MenuItem mnuSaveAs;
         private System.Windows.Forms.MenuItem menuItem10;
