@@ -150,11 +150,11 @@ namespace SharpGallery
 			if (ratioWidth > ratioHeight)
 			{	//Landscape
 				imageHeight = System.Convert.ToInt32(bmpThumb.Size.Height / ratioWidth);
-				imageWidth = 160;
+				imageWidth = destWidth;
 			}
 			else
 			{	//Portrait
-				imageHeight = 120;
+				imageHeight = destHeight;
 				imageWidth = System.Convert.ToInt32(bmpThumb.Size.Width / ratioHeight);
 			}
 			Image imgPrev = bmpThumb.GetThumbnailImage((int) imageWidth,
@@ -478,7 +478,7 @@ namespace SharpGallery
 					imgFinal.Dispose();
 				if (resized == true) 
 				{
-					((Bitmap) imgFinal).Dispose();
+					imgFinal.Dispose();
 					g.Dispose();
 					bmpResized.Dispose();
 				}
@@ -520,16 +520,6 @@ namespace SharpGallery
 			else
 				StrFullSizeImageName = fileInfo.Name;
 			
-			//Style Tag
-			Color vlColor = btnColorIP.BackColor;
-			String strPageBG;
-			// For colours that are not named, Name holds the ARGB value in hex. Removing the first
-			// two characters drops the alpha byte.
-			if (vlColor.IsKnownColor == false)
-				strPageBG = btnColorIP.BackColor.Name.Remove(0,2);
-			else
-				strPageBG = btnColorIP.BackColor.Name;
-
 			//Create Style String
 			PageStyleString = "<style type='text/css'>" + ln +
 							"<!--" + ln +
@@ -537,7 +527,7 @@ namespace SharpGallery
 							"{" + ln + 
 							"\tfont-size: 10pt;" + ln + 
 							"\tfont-family: Verdana;" + ln +
-							"\tcolor: " + ToHEX((Color) ImagePageColors.GetValue(0)) + ";" + ln;
+							"\tcolor: " + ToHEX(ImagePageColors[0]) + ";" + ln;
 			// Only the background file name is written, so the page expects that file in the same
 			// folder. copyImages puts the shared images there.
 			if (txtImagePageBG.Text.Length > 0)
@@ -552,15 +542,15 @@ namespace SharpGallery
 							"}" + ln + 
 							"a:link" + ln + 
 							"{" + ln +
-							"\tcolor: " + ToHEX((Color)ImagePageColors.GetValue(1)) + ";" + ln +
+							"\tcolor: " + ToHEX(ImagePageColors[1]) + ";" + ln +
 							"}" + ln + 
 							"a:visited" + ln + 
 							"{" + ln +
-							"\tcolor: " + ToHEX((Color)ImagePageColors.GetValue(2)) + ";" + ln +
+							"\tcolor: " + ToHEX(ImagePageColors[2]) + ";" + ln +
 							"}" + ln +
 							"a:active" + ln + 
 							"{" + ln + 
-							"\tcolor: " + ToHEX((Color) ImagePageColors.GetValue(3)) + ";" + ln +
+							"\tcolor: " + ToHEX(ImagePageColors[3]) + ";" + ln +
 							"}" + ln +
 							"-->" + ln +
 							"</style>";

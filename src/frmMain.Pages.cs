@@ -18,7 +18,7 @@ namespace SharpGallery
      private void makeIndexPage(){
         string tmpHTML = IndexPageCode;		
 		// The numeric values pass through Convert.ToInt16, so they must fit in a short; the
-		// per-page count on line 76 is converted the same way.
+		// per-page count below is converted the same way.
 		int cols = System.Convert.ToInt16(updCol.Value);
         int i,ix;
         int ixPage = 0;
@@ -91,7 +91,7 @@ namespace SharpGallery
                                      "{" + ln +
                                      "\tfont-size: 10pt;" + ln +
                                      "\tfont-family: Verdana;" + ln + 
-                                     "\tcolor: " + ToHEX((System.Drawing.Color)IndexPageColors.GetValue(0)) + ";";
+                                     "\tcolor: " + ToHEX(IndexPageColors[0]) + ";";
               if ( txtIndexBG.Text.Length > 0 ) {
                 strStyle +=          ln + "\tbackground-image: url('" + new System.IO.FileInfo(txtIndexBG.Text).Name + "');";
               }
@@ -110,15 +110,15 @@ namespace SharpGallery
               strStyle +=            ln + "}" + ln +
                                      "a:link" + ln +
                                      "{" + ln +
-                                     "\tcolor: " + ToHEX((System.Drawing.Color)IndexPageColors.GetValue(1)) + ";" + ln +
+                                     "\tcolor: " + ToHEX(IndexPageColors[1]) + ";" + ln +
                                      "}" + ln +
                                      "a:visited" + ln +
                                      "{" + ln +
-                                     "\tcolor: " + ToHEX((System.Drawing.Color)IndexPageColors.GetValue(2)) + ";" + ln +
+                                     "\tcolor: " + ToHEX(IndexPageColors[2]) + ";" + ln +
                                      "}" + ln +
                                      "a:active" + ln +
                                      "{" + ln +
-                                     "\tcolor: " + ToHEX((System.Drawing.Color)IndexPageColors.GetValue(3)) + ";" + ln +
+                                     "\tcolor: " + ToHEX(IndexPageColors[3]) + ";" + ln +
                                      "}" + ln +
                                      "-->" + ln +
                                      "</style>";                                     

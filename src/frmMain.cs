@@ -256,14 +256,14 @@ namespace SharpGallery {
             // each page type can then be edited on its own. Slots 0 to 3 hold black, blue, purple
             // and red. The arrays are fixed at length 4, so any fifth colour would need the
             // declarations changed as well.
-            ImagePageColors.SetValue(System.Drawing.Color.Black, 0);
-            ImagePageColors.SetValue(System.Drawing.Color.Blue, 1);
-            ImagePageColors.SetValue(System.Drawing.Color.Purple, 2);
-            ImagePageColors.SetValue(System.Drawing.Color.Red, 3);
-            IndexPageColors.SetValue(System.Drawing.Color.Black, 0);
-            IndexPageColors.SetValue(System.Drawing.Color.Blue, 1);
-            IndexPageColors.SetValue(System.Drawing.Color.Purple, 2);
-            IndexPageColors.SetValue(System.Drawing.Color.Red, 3);
+            ImagePageColors[0] = System.Drawing.Color.Black;
+            ImagePageColors[1] = System.Drawing.Color.Blue;
+            ImagePageColors[2] = System.Drawing.Color.Purple;
+            ImagePageColors[3] = System.Drawing.Color.Red;
+            IndexPageColors[0] = System.Drawing.Color.Black;
+            IndexPageColors[1] = System.Drawing.Color.Blue;
+            IndexPageColors[2] = System.Drawing.Color.Purple;
+            IndexPageColors[3] = System.Drawing.Color.Red;
             #endregion
         }
 
