@@ -157,10 +157,8 @@ namespace SharpGallery
 				imageHeight = destHeight;
 				imageWidth = System.Convert.ToInt32(bmpThumb.Size.Width / ratioHeight);
 			}
-			Image imgPrev = bmpThumb.GetThumbnailImage((int) imageWidth,
-				(int) imageHeight, null, System.IntPtr.Zero);
-			prevImageList.Add(new Bitmap(imgPrev));
-			imgPrev.Dispose();
+			prevImageList.Add(bmpThumb.GetThumbnailImage((int) imageWidth,
+				(int) imageHeight, null, System.IntPtr.Zero));
 
 			System.GC.Collect();//Collect garbage
 		}
@@ -472,13 +470,10 @@ namespace SharpGallery
 					fileInfo.Name.Remove(fileInfo.Name.Length - 4,4) + txtSuf.Text + ".jpg"),
 					myImageCodecInfo, myEncoderParameters);
 
-				// bmpOriginal belongs to the caller, which disposes it, so it is only disposed
-				// here when a new image was made.
-				if (imgFinal != bmpOriginal)
-					imgFinal.Dispose();
+				// imgFinal is always a new image, never the caller's bmpOriginal
+				imgFinal.Dispose();
 				if (resized == true) 
 				{
-					imgFinal.Dispose();
 					g.Dispose();
 					bmpResized.Dispose();
 				}
